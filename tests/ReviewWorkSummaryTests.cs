@@ -79,7 +79,6 @@ public class ReviewWorkSummaryTests
 		long nInstance = 1;
 		object oValue = "value";
 		XmlNode node = new XmlDocument().CreateElement("screen");
-		string sTargetURL;
 
 		Assert.Null(screen.GetControl_Start(ref items, ref sControlID));
 		Assert.Equal("", screen.GetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref table));
